@@ -6,50 +6,50 @@ namespace Obsalin
 	public class AppSettings
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string ar;
+		private string phoneFormat;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string at;
+		private string filterPhoneInitial;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string au;
+		private string username;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string av;
+		private string password;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool aw;
+		private bool isSaveOnlyHasPhone;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ax;
+		private int intervalListMin;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ay;
+		private int intervalListMax;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int az;
+		private int intervalNextPageMin;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ba;
+		private int intervalNextPageMax;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int bb;
+		private int intervalDetailMin;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int bc;
+		private int intervalDetailMax;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string bd;
+		private string filterUrls;
 
 		public string PhoneFormat
 		{
 			get
 			{
-				return ar;
+				return phoneFormat;
 			}
 			set
 			{
-				ar = value;
+				phoneFormat = value;
 			}
 		}
 
@@ -57,11 +57,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return at;
+				return filterPhoneInitial;
 			}
 			set
 			{
-				at = value;
+				filterPhoneInitial = value;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return au;
+				return username;
 			}
 			set
 			{
-				au = value;
+				username = value;
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return av;
+				return password;
 			}
 			set
 			{
-				av = value;
+				password = value;
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return aw;
+				return isSaveOnlyHasPhone;
 			}
 			set
 			{
-				aw = value;
+				isSaveOnlyHasPhone = value;
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ax;
+				return intervalListMin;
 			}
 			set
 			{
-				ax = value;
+				intervalListMin = value;
 			}
 		}
 
@@ -117,11 +117,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ay;
+				return intervalListMax;
 			}
 			set
 			{
-				ay = value;
+				intervalListMax = value;
 			}
 		}
 
@@ -129,11 +129,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return az;
+				return intervalNextPageMin;
 			}
 			set
 			{
-				az = value;
+				intervalNextPageMin = value;
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ba;
+				return intervalNextPageMax;
 			}
 			set
 			{
-				ba = value;
+				intervalNextPageMax = value;
 			}
 		}
 
@@ -153,11 +153,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return bb;
+				return intervalDetailMin;
 			}
 			set
 			{
-				bb = value;
+				intervalDetailMin = value;
 			}
 		}
 
@@ -165,11 +165,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return bc;
+				return intervalDetailMax;
 			}
 			set
 			{
-				bc = value;
+				intervalDetailMax = value;
 			}
 		}
 
@@ -177,11 +177,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return bd;
+				return filterUrls;
 			}
 			set
 			{
-				bd = value;
+				filterUrls = value;
 			}
 		}
 
