@@ -187,8 +187,8 @@ namespace Obsalin
 
 		public AppSettings()
 		{
-			PhoneFormat = global::Module1.SERT("", 113391118);
-			FilterPhoneInitial = global::Module1.SERT("", 1330957366);
+			PhoneFormat = Module1.SERT("", 113391118);
+			FilterPhoneInitial = Module1.SERT("", 1330957366);
 			IsSaveOnlyHasPhone = false;
 			IntervalListMin = 1;
 			IntervalListMax = 5;
@@ -196,7 +196,7 @@ namespace Obsalin
 			IntervalNextPageMax = 5;
 			IntervalDetailMin = 1;
 			IntervalDetailMax = 5;
-			FilterUrls = global::Module1.SERT("", 2099692210);
+			FilterUrls = Module1.SERT("", 2099692210);
 		}
 	}
 }
